@@ -1,3 +1,5 @@
+using DormeLia.it.telreto.www;
+
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
 [System.SerializableAttribute()]

@@ -16,6 +16,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 
+namespace DormeLia.it.telreto.www {
 public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     /// <summary>
@@ -768,4 +769,5 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     public new void CancelAsync(object userState) {
         base.CancelAsync(userState);
     }
+}
 }

@@ -20,6 +20,7 @@ using System.Xml.Serialization;
 // 
 
 
+namespace DormeLia.it.telreto.www {
 public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     /// <remarks/>
@@ -62,7 +63,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/PD_LoadPTProdotti", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_LoadPTProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public PDPT_Prodotti[] PD_LoadPTProdotti(string prov, string idpt, int nerogazione) {
         // Blocks the calling thread until the response arrives or the proxy's Timeout expires. A
         // fault sent by the server surfaces as a SoapException and a network failure as a
@@ -132,7 +133,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/PD_ErogaPTProdottixTurno", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_ErogaPTProdottixTurno", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public PD_DDRErogazione PD_ErogaPTProdottixTurno(string prov, string idfarma, string UserUniqueId, PD_StandardPT myPT, int turno, string note, string data) {
         // myPT is serialized to XML as part of the request, so every public field or property the
         // serializer sees on PD_StandardPT goes over the wire. The date is a plain string, and its
@@ -207,7 +208,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/PD_AggiornaErogazione", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_AggiornaErogazione", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void PD_AggiornaErogazione(string prov, string UserUniqueId, PD_DDRErogazione myErogazione) {
         // No result is read because the operation returns nothing. Success means only that Invoke
         // did not throw, and a fault from the server still surfaces as an exception.
@@ -264,7 +265,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/_FAR_ProdottiErogatiMese", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_FAR_ProdottiErogatiMese", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public FAR_Prodotti[] _FAR_ProdottiErogatiMese(string prov, string ID, int flusso, int anno, int mese) {
         // flusso, anno and mese are sent as separate ints, and nothing here checks their range. A
         // month of 0 or 13 reaches the service unchanged, and any rejection comes back as a fault.
@@ -328,7 +329,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/_FAR_DiscordanzeMese", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/_FAR_DiscordanzeMese", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public FAR_Discordanze[] _FAR_DiscordanzeMese(string prov, string ID, int flusso, int anno, int mese) {
         // Takes the same five arguments in the same order as _FAR_ProdottiErogatiMese, so both
         // monthly reports can be requested for one period with identical inputs.
@@ -390,7 +391,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/PT_LifeTime", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PT_LifeTime", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public OssigenoPTList[] PT_LifeTime(string prov) {
         // prov is the only argument, and the call has no paging or filter parameters, so
         // everything the service returns for that value arrives in a single response.
@@ -438,7 +439,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/PT_Clone", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PT_Clone", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public OssigenoPTList PT_Clone(string prov, int idpt, string codfisc, string branca, int ggterapia) {
         // idpt is an int here, while PD_LoadPTProdotti takes idpt as a string, so a value taken
         // from one call must be converted before it is passed to the other. ggterapia is sent as
@@ -502,7 +503,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/O2Gas_LoadList", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/O2Gas_LoadList", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public O2Gas[] O2Gas_LoadList(string prov, string where) {
         // where is forwarded exactly as given. This class neither builds nor checks it.
         object[] results = this.Invoke("O2Gas_LoadList", new object[] {
@@ -553,7 +554,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/O2Gas_Eroga", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/O2Gas_Eroga", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public O2Gas[] O2Gas_Eroga(string prov, int id, string data_erogazione, string regionale, string ricettario, string codfisc, decimal litriminuto, int ore, string data_rientro) {
         // The nine arguments mix types: id is an int, litriminuto a decimal, ore an int, and both
         // dates strings. The decimal keeps a flow such as 1.5 exact when it is serialized, and the
@@ -631,7 +632,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/O2Gas_EditBombola", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/O2Gas_EditBombola", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void O2Gas_EditBombola(string prov, string id, string data, string aic, string serialnum, string lotto, int litri, string contenitore) {
         // Here id is a string, whereas O2Gas_Eroga takes id as an int. litri is an int, so a
         // fractional litre count cannot be sent through this call.
@@ -700,7 +701,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/O2Gas_RientroBombola", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/O2Gas_RientroBombola", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void O2Gas_RientroBombola(string prov, string id, string data) {
         // Sends prov, id and data and reads nothing back. A failure is known only through the
         // exception that Invoke throws.
@@ -752,7 +753,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/O2Gas_DeleteBombola", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/O2Gas_DeleteBombola", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void O2Gas_DeleteBombola(string prov, string id) {
         // Only prov and id identify the record. Nothing is returned, so callers learn of a failure
         // only through an exception.
@@ -800,7 +801,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/O2Gas_MapFarmacie", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/O2Gas_MapFarmacie", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public O2GasFarmacie[] O2Gas_MapFarmacie(string prov, string idfarma) {
         // idfarma is a string here but an int in O2Gas_LoadBolla, so the same identifier needs a
         // conversion when it moves between the two calls.
@@ -852,7 +853,7 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/O2Gas_LoadBolla", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/O2Gas_LoadBolla", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public O2Gas O2Gas_LoadBolla(string prov, int idfarma, string data, int idprovider, string ddt, string aic, string serialnum, string lotto, int litri, string contenitore, string soggetto) {
         // Eleven positional arguments: idfarma, idprovider and litri are ints, and the rest are
         // strings, including the date. The string-typed ddt, aic, serialnum, lotto, contenitore
@@ -874,4 +875,5 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
         // It may be null if the service sends no element.
         return ((O2Gas)(results[0]));
     }
+}
 }

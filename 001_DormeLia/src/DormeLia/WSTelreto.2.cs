@@ -1,4 +1,4 @@
-namespace DormeLia {
+namespace DormeLia.it.telreto.www {
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
@@ -43,7 +43,7 @@ namespace DormeLia {
         /// style each parameter name also becomes an XML element name, so renaming a parameter here
         /// breaks the request even though it still compiles.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindPTAIR", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPTAIR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindPTAIR(string provincia, string codfisc) {
             // Invoke blocks the calling thread until the server answers or the timeout runs out; a
             // SOAP fault or a transport error is raised here as an exception instead of a null
@@ -110,7 +110,7 @@ namespace DormeLia {
         /// UserUniqueId is sent under that exact element name, so its casing is part of the
         /// contract; mese and anno travel as strings and the proxy neither checks nor formats them.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindMyPTByMese", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindMyPTByMese", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindMyPTByMese(string provincia, string UserUniqueId, string branca, string mese, string anno) {
             // Five arguments in signature order; swapping mese and anno would still compile and
             // would send each value under the other's element.
@@ -176,7 +176,7 @@ namespace DormeLia {
         /// Takes the same parameter list as FindMyPTByMese but uses a different action and
         /// operation name, so the two calls cannot be swapped just by changing the string.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindMyPTInScadenzaMese", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindMyPTInScadenzaMese", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindMyPTInScadenzaMese(string provincia, string UserUniqueId, string branca, string mese, string anno) {
             // The operation name here must match the one in the action attribute above for the
             // service to dispatch the request.
@@ -235,7 +235,7 @@ namespace DormeLia {
         /// <summary>
         /// This operation returns nothing, so the only observable outcome is whether Invoke throws.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/PT_ChiudiScaduti", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PT_ChiudiScaduti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void PT_ChiudiScaduti(string prov) {
             // The results array is ignored because the response carries no return value.
             this.Invoke("PT_ChiudiScaduti", new object[] {
@@ -284,7 +284,7 @@ namespace DormeLia {
         /// day is sent as a string exactly as given; the proxy does not check or convert its
         /// format.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindFarmaRegToDateByAIC", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaRegToDateByAIC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaRegToDateByAIC(string regione, string aic, string day) {
             // Argument order regione, aic, day must match the signature.
             object[] results = this.Invoke("FindFarmaRegToDateByAIC", new object[] {
@@ -336,7 +336,7 @@ namespace DormeLia {
         /// Unlike FindFarmaRegToDateByAIC it takes no day argument, so its request message is a
         /// different shape.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindFarmaRegStoricoByAIC", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaRegStoricoByAIC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaRegStoricoByAIC(string regione, string aic) {
             object[] results = this.Invoke("FindFarmaRegStoricoByAIC", new object[] {
                         regione,
@@ -378,7 +378,7 @@ namespace DormeLia {
         /// <summary>
         /// concedibile is a string, not a bool; whatever text the caller passes is sent unchanged.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindFarmaByNome", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaByNome", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaByNome(string regione, string nome, string concedibile) {
             // The order regione, nome, concedibile must match the signature.
             object[] results = this.Invoke("FindFarmaByNome", new object[] {
@@ -425,7 +425,7 @@ namespace DormeLia {
         /// Shares its parameter shape with FindFarmaByNome and FindFarmaByATC; only the action and
         /// the second element name (molecola) set it apart.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindFarmaByPrincipio", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaByPrincipio", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaByPrincipio(string regione, string molecola, string concedibile) {
             object[] results = this.Invoke("FindFarmaByPrincipio", new object[] {
                         regione,
@@ -470,7 +470,7 @@ namespace DormeLia {
         /// <summary>
         /// The atc value is sent unchanged under the element name atc.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindFarmaByATC", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaByATC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaco[] FindFarmaByATC(string regione, string atc, string concedibile) {
             object[] results = this.Invoke("FindFarmaByATC", new object[] {
                         regione,
@@ -516,7 +516,7 @@ namespace DormeLia {
         /// Returns ErogaPT rather than PT, so callers of the PT searches cannot reuse their result
         /// handling unchanged.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindActivePTDDR", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindActivePTDDR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ErogaPT[] FindActivePTDDR(string provincia, string codfisc, string distribuzione) {
             // The order provincia, codfisc, distribuzione must match the signature.
             object[] results = this.Invoke("FindActivePTDDR", new object[] {
@@ -563,7 +563,7 @@ namespace DormeLia {
         /// The id is sent as a string and the result is still an array, so a caller expecting one
         /// record must handle zero or several elements.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/LoadSpecificPT", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadSpecificPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ErogaPT[] LoadSpecificPT(string provincia, string id) {
             object[] results = this.Invoke("LoadSpecificPT", new object[] {
                         provincia,
@@ -605,7 +605,7 @@ namespace DormeLia {
         /// <summary>
         /// Five string arguments in a fixed order; data and idfarma are sent exactly as given.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindPTDDRByDate", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPTDDRByDate", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ErogaPT[] FindPTDDRByDate(string provincia, string codfisc, string distribuzione, string data, string idfarma) {
             object[] results = this.Invoke("FindPTDDRByDate", new object[] {
                         provincia,
@@ -657,7 +657,7 @@ namespace DormeLia {
         /// Returns PTDaErogare, a type different from the other searches; the order is prov,
         /// idfarma, idmedico, data, codfisc.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/CalendarioErogazioniO2", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/CalendarioErogazioniO2", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTDaErogare[] CalendarioErogazioniO2(string prov, string idfarma, string idmedico, string data, string codfisc) {
             // Swapping idfarma and idmedico would compile and would send each value under the
             // other's element name.
@@ -714,7 +714,7 @@ namespace DormeLia {
         /// The parameter named PT shares its name with the PT type; within this method PT means the
         /// string argument, and it is sent under the element name PT.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/LoadActivePTDDR", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadActivePTDDR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ErogaPT[] LoadActivePTDDR(string provincia, string PT, string distribuzione) {
             object[] results = this.Invoke("LoadActivePTDDR", new object[] {
                         provincia,
@@ -760,7 +760,7 @@ namespace DormeLia {
         /// A synchronous call with five arguments in the order prov, codfisc, branca, data,
         /// idfarma; it blocks until the reply arrives or the timeout runs out.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://service.example/FindLastPT", RequestNamespace="https://service.example/", ResponseNamespace="https://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindLastPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ErogaPT[] FindLastPT(string prov, string codfisc, string branca, string data, string idfarma) {
             object[] results = this.Invoke("FindLastPT", new object[] {
                         prov,

@@ -1,4 +1,4 @@
-namespace Ralsavo
+namespace DormeLia.it.telreto.www
 {
     using System.Diagnostics;
     using System.Web.Services;
@@ -11,10 +11,6 @@ namespace Ralsavo
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://ws.example/")]
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -57,7 +53,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/DDR_AIR_GetProdotti", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/DDR_AIR_GetProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AIRProdotti[] DDR_AIR_GetProdotti(string prov, string idricetta) {
             object[] results = this.Invoke("DDR_AIR_GetProdotti", new object[] {
                         prov,
@@ -101,7 +97,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/DDR_AIR_Riepilogo", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/DDR_AIR_Riepilogo", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AIRProdotti[] DDR_AIR_Riepilogo(string prov, string idfarma, int mese, int anno, string branca) {
             object[] results = this.Invoke("DDR_AIR_Riepilogo", new object[] {
                         prov,
@@ -154,7 +150,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/DDR_AIR_RiepilogoxCF", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/DDR_AIR_RiepilogoxCF", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AIRProdotti[] DDR_AIR_RiepilogoxCF(string prov, string idfarma, int mese, int anno, string branca) {
             object[] results = this.Invoke("DDR_AIR_RiepilogoxCF", new object[] {
                         prov,
@@ -207,7 +203,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/QueryProdotti", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/QueryProdotti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public RicProdotti[] QueryProdotti(string prov, string flusso, string query) {
             object[] results = this.Invoke("QueryProdotti", new object[] {
                         prov,
@@ -254,7 +250,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/QueryRicette", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/QueryRicette", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Ricette[] QueryRicette(string prov, string flusso, string query) {
             object[] results = this.Invoke("QueryRicette", new object[] {
                         prov,
@@ -301,7 +297,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/GraduatoriaAssistiti", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GraduatoriaAssistiti", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AssRank[] GraduatoriaAssistiti(string prov, string anno) {
             object[] results = this.Invoke("GraduatoriaAssistiti", new object[] {
                         prov,
@@ -345,7 +341,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/LoadAssRankAnni", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAssRankAnni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAssRankAnni(string prov, string flusso) {
             object[] results = this.Invoke("LoadAssRankAnni", new object[] {
                         prov,
@@ -389,7 +385,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/PT_CambiaDate", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PT_CambiaDate", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT PT_CambiaDate(string prov, string idpt, string inizio, string fine) {
             object[] results = this.Invoke("PT_CambiaDate", new object[] {
                         prov,
@@ -439,7 +435,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/PD_LoadStandardPT", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_LoadStandardPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PD_StandardPT PD_LoadStandardPT(string prov, string idpt) {
             object[] results = this.Invoke("PD_LoadStandardPT", new object[] {
                         prov,
@@ -483,7 +479,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/PD_ListaErogazioni", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_ListaErogazioni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PD_DDRErogazione[] PD_ListaErogazioni(string prov, string idpt, string idfarma, string anno, string mese) {
             object[] results = this.Invoke("PD_ListaErogazioni", new object[] {
                         prov,
@@ -536,7 +532,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/DDR_AIR_LoadErogazione", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/DDR_AIR_LoadErogazione", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AIR_Erogazione DDR_AIR_LoadErogazione(string prov, string idricetta) {
             object[] results = this.Invoke("DDR_AIR_LoadErogazione", new object[] {
                         prov,
@@ -580,7 +576,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/DDR_LoadFattura", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/DDR_LoadFattura", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DDR_Fattura DDR_LoadFattura(string prov, int anno, int mese, int idfarma, string branca, bool nuova) {
             object[] results = this.Invoke("DDR_LoadFattura", new object[] {
                         prov,
@@ -636,7 +632,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/DDR_ListaErogazioni", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/DDR_ListaErogazioni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DDR_Erogazione[] DDR_ListaErogazioni(string prov, int idfarma, int anno, int mese, string fatturan, string branca, int distretto, bool DaFatturare) {
             object[] results = this.Invoke("DDR_ListaErogazioni", new object[] {
                         prov,
@@ -698,7 +694,7 @@ namespace Ralsavo
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://ws.example/PD_LoadErogazione", RequestNamespace="https://ws.example/", ResponseNamespace="https://ws.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PD_LoadErogazione", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PD_DDRErogazione PD_LoadErogazione(string prov, string idricetta) {
             object[] results = this.Invoke("PD_LoadErogazione", new object[] {
                         prov,

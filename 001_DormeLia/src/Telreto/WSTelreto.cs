@@ -1,8 +1,8 @@
-namespace Telreto {
+namespace DormeLia.it.telreto.www {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://pharmaservice.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://telreto.it/")]
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private System.Threading.SendOrPostCallback LoadFarmacieDDROperationCompleted;
@@ -330,7 +330,7 @@ namespace Telreto {
         private System.Threading.SendOrPostCallback LoadProntuarioPHTOperationCompleted;
         
         public WSTelreto() {
-            this.Url = "https://www.pharmaservice.example/WS/Service.asmx";
+            this.Url = global::DormeLia.Properties.Settings.Default.DormeLia_it_telreto_www_WSTelreto;
         }
         
         public event LoadFarmacieDDRCompletedEventHandler LoadFarmacieDDRCompleted;
@@ -657,7 +657,7 @@ namespace Telreto {
         
         public event LoadProntuarioPHTCompletedEventHandler LoadProntuarioPHTCompleted;
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://pharmaservice.example/LoadFarmacieDDR", RequestNamespace="https://pharmaservice.example/", ResponseNamespace="https://pharmaservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadFarmacieDDR", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmacie[] LoadFarmacieDDR(string prov) {
             object[] results = this.Invoke("LoadFarmacieDDR", new object[] {
                         prov});

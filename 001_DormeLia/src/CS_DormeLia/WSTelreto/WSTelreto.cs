@@ -1,4 +1,4 @@
-namespace CS_DormeLia.WSTelreto {
+namespace DormeLia.it.telreto.www {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

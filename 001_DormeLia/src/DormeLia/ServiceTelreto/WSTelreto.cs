@@ -7,7 +7,7 @@
  * SOAP action and the document-literal wrapped encoding for all three styles. Each Async operation
  * creates one SendOrPostCallback field on first use and reuses it on later calls.
  */
-namespace DormeLia.ServiceTelreto {
+namespace DormeLia.it.telreto.www {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -24,7 +24,7 @@ namespace DormeLia.ServiceTelreto {
         /// one request element. Those element names come from the C# parameter names, so renaming a
         /// parameter changes what the service receives.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/ClosePT", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ClosePT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT ClosePT(string prov, string idpt, string specialista) {
             // Invoke blocks the calling thread until the response arrives. A SOAP fault is thrown
             // here as a SoapException and a transport failure as a WebException. The values are
@@ -105,7 +105,7 @@ namespace DormeLia.ServiceTelreto {
         /// Uses the same binding as ClosePT but has no return value. Each style below sends four
         /// strings and hands nothing back to the caller.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/CloseAllPT", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/CloseAllPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CloseAllPT(string prov, string codfisc, string idtemplate, string specialista) {
             // The result array from Invoke is not kept. The call still blocks and still throws on
             // a fault, and that exception is the only way a synchronous caller learns the close
@@ -172,7 +172,7 @@ namespace DormeLia.ServiceTelreto {
         /// and reads an OssigenoPT back. The returned object is newly deserialized, not the pt that
         /// was passed in, so any changes the service makes show up only in the return value.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/InsertNewOssigenoPT", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/InsertNewOssigenoPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public OssigenoPT InsertNewOssigenoPT(string prov, string UserUniqueID, OssigenoPT pt) {
             // The order is prov, then UserUniqueID, then the plan object. The plan object is
             // serialized as a nested element inside the wrapper.
@@ -233,7 +233,7 @@ namespace DormeLia.ServiceTelreto {
         /// SOAP action. Calling the wrong one still compiles and sends the plan to the other
         /// operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/UpdateOssigenoPT", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/UpdateOssigenoPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public OssigenoPT UpdateOssigenoPT(string prov, string UserUniqueID, OssigenoPT pt) {
             // Blocks while the service applies the update and throws on a fault. The updated plan
             // is read from the response, not from the argument.
@@ -292,7 +292,7 @@ namespace DormeLia.ServiceTelreto {
         /// Works like InsertNewOssigenoPT but for AproteiciPT plans. The plan type sets the XML
         /// shape of the nested element, so the two plan kinds are not interchangeable.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/InsertNewAproteiciPT", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/InsertNewAproteiciPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AproteiciPT InsertNewAproteiciPT(string prov, string UserUniqueID, AproteiciPT pt) {
             // Blocks until the service returns the inserted plan or a fault is thrown.
             object[] results = this.Invoke("InsertNewAproteiciPT", new object[] {
@@ -348,7 +348,7 @@ namespace DormeLia.ServiceTelreto {
         /// Update counterpart of InsertNewAproteiciPT with an identical signature. Only the
         /// operation name decides whether the plan is inserted or updated.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/UpdateAproteiciPT", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/UpdateAproteiciPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AproteiciPT UpdateAproteiciPT(string prov, string UserUniqueID, AproteiciPT pt) {
             // Blocks while the service applies the update and throws on a fault.
             object[] results = this.Invoke("UpdateAproteiciPT", new object[] {
@@ -405,7 +405,7 @@ namespace DormeLia.ServiceTelreto {
         /// string, so a swapped argument still compiles, and each parameter name becomes a wire
         /// element name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/ChiudiERinnovaStandard", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ChiudiERinnovaStandard", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public StandardPT ChiudiERinnovaStandard(string prov, string lastid, string codfisc, string idtemplate, string specialista, string UserUniqueId) {
             // The order is prov, lastid, codfisc, idtemplate, specialista, UserUniqueId. It must
             // match the signature above for the service to receive each value in the right
@@ -473,7 +473,7 @@ namespace DormeLia.ServiceTelreto {
         /// text the caller builds is sent as is, and any format rules are enforced only by the
         /// service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/GetBudget", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetBudget", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PTBudget[] GetBudget(string prov, string datanascita, string datapt) {
             // Blocks until the budget rows arrive.
             object[] results = this.Invoke("GetBudget", new object[] {
@@ -530,7 +530,7 @@ namespace DormeLia.ServiceTelreto {
         /// Needs only prov and returns Anni entries. The related LoadAnniFlusso returns the same
         /// type but also takes a flusso filter.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/LoadAnni", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAnni", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAnni(string prov) {
             // A one-element argument array still goes out as a wrapped request containing a single
             // prov element.
@@ -579,7 +579,7 @@ namespace DormeLia.ServiceTelreto {
         /// Sends prov and flusso and returns the same Anni type as LoadAnni, but under its own
         /// operation name and SOAP action.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/LoadAnniFlusso", RequestNamespace = "https://webservice.example/", ResponseNamespace = "https://webservice.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadAnniFlusso", RequestNamespace = "https://telreto.it/", ResponseNamespace = "https://telreto.it/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Anni[] LoadAnniFlusso(string prov, string flusso) {
             // The order is prov, then flusso.
             object[] results = this.Invoke("LoadAnniFlusso", new object[] {
@@ -629,7 +629,7 @@ namespace DormeLia.ServiceTelreto {
         /// anno is sent as a string, so the caller formats the year and the client does not check
         /// it.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/LoadStorico", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStorico", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Storico[] LoadStorico(string prov, string anno) {
             // Blocks until the Storico rows for prov and anno are returned.
             object[] results = this.Invoke("LoadStorico", new object[] {
@@ -679,7 +679,7 @@ namespace DormeLia.ServiceTelreto {
         /// Adds flusso to the LoadStorico parameters and uses its own operation name, but returns
         /// the same Storico type.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/LoadStoricoF", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadStoricoF", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Storico[] LoadStoricoF(string prov, string anno, string flusso) {
             // The order prov, anno, flusso must match the signature.
             object[] results = this.Invoke("LoadStoricoF", new object[] {
@@ -732,7 +732,7 @@ namespace DormeLia.ServiceTelreto {
         /// Takes no parameters, so the request is only the empty wrapper element and the result
         /// depends on the service alone.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/LoadPeriodi", RequestNamespace="https://webservice.example/", ResponseNamespace="https://webservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadPeriodi", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Periodi[] LoadPeriodi() {
             // An empty argument array matches the parameterless signature.
             object[] results = this.Invoke("LoadPeriodi", new object[0]);
@@ -775,7 +775,7 @@ namespace DormeLia.ServiceTelreto {
         /// <summary>
         /// A parameterless lookup returning Branche entries. It works the same way as LoadPeriodi.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/LoadBranche", RequestNamespace = "https://webservice.example/", ResponseNamespace = "https://webservice.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadBranche", RequestNamespace = "https://telreto.it/", ResponseNamespace = "https://telreto.it/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Branche[] LoadBranche() {
             // The request carries no values, only the operation wrapper.
             object[] results = this.Invoke("LoadBranche", new object[0]);
@@ -819,7 +819,7 @@ namespace DormeLia.ServiceTelreto {
         /// <summary>
         /// A parameterless lookup returning Regioni entries.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/LoadRegioni", RequestNamespace = "https://webservice.example/", ResponseNamespace = "https://webservice.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/LoadRegioni", RequestNamespace = "https://telreto.it/", ResponseNamespace = "https://telreto.it/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Regioni[] LoadRegioni() {
             // Blocks until the list arrives.
             object[] results = this.Invoke("LoadRegioni", new object[0]);
@@ -862,7 +862,7 @@ namespace DormeLia.ServiceTelreto {
         /// Sends codice unchanged and returns an array of DatiNascita rather than a single record.
         /// Any checking of the code happens only on the service side.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://webservice.example/GetNascitaFromCodfisc", RequestNamespace = "https://webservice.example/", ResponseNamespace = "https://webservice.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetNascitaFromCodfisc", RequestNamespace = "https://telreto.it/", ResponseNamespace = "https://telreto.it/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DatiNascita[] GetNascitaFromCodfisc(string codice) {
             // A single string argument wrapped in a request element named after the operation.
             object[] results = this.Invoke("GetNascitaFromCodfisc", new object[] {

@@ -1,4 +1,4 @@
-namespace DormeLia.Service_Reference {
+namespace DormeLia.it.telreto.www {
     using System;
     using System.Web.Services;
     using System.ComponentModel;
@@ -14,7 +14,7 @@ namespace DormeLia.Service_Reference {
         /// parameters are sent as child elements named after the C# parameters, so renaming a
         /// parameter changes the request body.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ListaErogazioniParaFarmaciDaFatturare", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaErogazioniParaFarmaciDaFatturare", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DDRErogazione[] ListaErogazioniParaFarmaciDaFatturare(string prov, string idfarma, int anno, int mese, string fatturan, string branca) {
             // The array order must follow the method signature. The serializer pairs each value
             // with a parameter by position, so swapping anno and mese would send the month as the
@@ -105,7 +105,7 @@ namespace DormeLia.Service_Reference {
         /// The action URI and namespaces must match the server binding; the parameter names prov,
         /// idpt and idricetta become the element names on the wire.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/CancellaErogazioneParaFarmaci", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/CancellaErogazioneParaFarmaci", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DDRErogazione[] CancellaErogazioneParaFarmaci(string prov, string idpt, string idricetta) {
             // The order of the values must match the signature, because the values are matched to
             // parameters by position.
@@ -171,7 +171,7 @@ namespace DormeLia.Service_Reference {
         /// The action URI and namespaces must match the server exactly; the single parameter is
         /// sent as an element named codice.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ErogaParaFarmaco", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaParaFarmaco", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ParaFarmaci[] ErogaParaFarmaco(string codice) {
             object[] results = this.Invoke("ErogaParaFarmaco", new object[] {
                         codice});
@@ -222,7 +222,7 @@ namespace DormeLia.Service_Reference {
         /// object, not an array. The date travels as a plain string, so the client does not check
         /// its format; the server decides what it accepts.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ErogaParaFarmacoByDate", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaParaFarmacoByDate", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ParaFarmaciErogati ErogaParaFarmacoByDate(string codice, string data) {
             object[] results = this.Invoke("ErogaParaFarmacoByDate", new object[] {
                         codice,
@@ -276,7 +276,7 @@ namespace DormeLia.Service_Reference {
         /// <summary>
         /// The action URI and namespaces must match the server binding.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindParaFarmaco", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindParaFarmaco", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ParaFarmaci[] FindParaFarmaco(string codice) {
             object[] results = this.Invoke("FindParaFarmaco", new object[] {
                         codice});
@@ -324,7 +324,7 @@ namespace DormeLia.Service_Reference {
         /// The search text is sent as an element named nome; renaming the parameter would change
         /// what the server receives.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindParaFarmacoByNome", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindParaFarmacoByNome", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ParaFarmaci[] FindParaFarmacoByNome(string nome) {
             object[] results = this.Invoke("FindParaFarmacoByNome", new object[] {
                         nome});
@@ -368,7 +368,7 @@ namespace DormeLia.Service_Reference {
         /// Here prov comes before codice. The server binds the values by element name, and the
         /// client builds the array by position, so the two orders must agree.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ErogaParaFarmacoASP", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErogaParaFarmacoASP", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ParaFarmaci[] ErogaParaFarmacoASP(string prov, string codice) {
             object[] results = this.Invoke("ErogaParaFarmacoASP", new object[] {
                         prov,
@@ -415,7 +415,7 @@ namespace DormeLia.Service_Reference {
         /// The three doctor lookups share the prov parameter first. Each sends its second value
         /// under a different element name, so they are not interchangeable.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/GetMedicoById", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetMedicoById", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Medico[] GetMedicoById(string prov, string idmedico) {
             object[] results = this.Invoke("GetMedicoById", new object[] {
                         prov,
@@ -463,7 +463,7 @@ namespace DormeLia.Service_Reference {
         /// The value is sent as an element named codice, which is distinct from the idmedico and
         /// codfisc lookups.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/GetMedicoByCodice", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetMedicoByCodice", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Medico[] GetMedicoByCodice(string prov, string codice) {
             object[] results = this.Invoke("GetMedicoByCodice", new object[] {
                         prov,
@@ -506,7 +506,7 @@ namespace DormeLia.Service_Reference {
         /// <summary>
         /// The tax code is sent under the element name codfisc.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/GetMedicoByCodFisc", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GetMedicoByCodFisc", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Medico[] GetMedicoByCodFisc(string prov, string codfisc) {
             object[] results = this.Invoke("GetMedicoByCodFisc", new object[] {
                         prov,
@@ -550,7 +550,7 @@ namespace DormeLia.Service_Reference {
         /// All three filters are strings. The client does not validate them, so an empty value is
         /// sent as it is.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ListaMedici", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ListaMedici", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Medico[] ListaMedici(string prov, string distretto, string tipo) {
             object[] results = this.Invoke("ListaMedici", new object[] {
                         prov,
@@ -597,7 +597,7 @@ namespace DormeLia.Service_Reference {
         /// checked by the client, and an invalid range surfaces only as a server fault or an empty
         /// result.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/GraduatoriaMedici", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GraduatoriaMedici", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GradMedici[] GraduatoriaMedici(string prov, string flusso, string inizio, string fine, string atc, string ordine) {
             // These six values are placed by position in signature order. Swapping inizio and
             // fine, or atc and ordine, compiles but sends the wrong query.
@@ -655,7 +655,7 @@ namespace DormeLia.Service_Reference {
         /// This operation has the same shape as GraduatoriaMedici, but its fifth value is idfarma
         /// rather than atc, so the two cannot be swapped even though the types match.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/GradMediciInFarmacia", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GradMediciInFarmacia", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GradMedici[] GradMediciInFarmacia(string prov, string flusso, string inizio, string fine, string idfarma, string ordine) {
             // The position of idfarma in this array must stay fifth to match the signature.
             object[] results = this.Invoke("GradMediciInFarmacia", new object[] {
@@ -711,7 +711,7 @@ namespace DormeLia.Service_Reference {
         /// This operation takes seven string arguments. Both atc and farmaci sit between the period
         /// and ordine, and their relative order must be kept.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/GraduatoriaATC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/GraduatoriaATC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GradATC[] GraduatoriaATC(string prov, string flusso, string inizio, string fine, string atc, string farmaci, string ordine) {
             // The order must follow the signature exactly; with all seven values being strings, a
             // misplaced value raises no compile error.
@@ -773,7 +773,7 @@ namespace DormeLia.Service_Reference {
         /// The patient lookup returns an array, so it may hold zero, one or several records, or be
         /// null.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/AnagraficaAssistito", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/AnagraficaAssistito", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Assistito[] AnagraficaAssistito(string prov, string codfisc) {
             object[] results = this.Invoke("AnagraficaAssistito", new object[] {
                         prov,

@@ -1,4 +1,4 @@
-namespace DormeLia.WSTelreto {
+namespace DormeLia.it.telreto.www {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Telreto.Ossigeno {
+namespace DormeLia.it.telreto.www {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

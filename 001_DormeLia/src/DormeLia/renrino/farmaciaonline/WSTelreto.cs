@@ -11,7 +11,7 @@
  */
 #pragma warning disable 1591
 
-namespace DormeLia.renrino.farmaciaonline {
+namespace DormeLia.it.telreto.www {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -69,7 +69,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// in the given namespace. Each parameter becomes a child element named exactly as the C#
         /// parameter, so renaming prov or flusso here changes the XML the server receives.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/F_LoadErroreByAnnoMese", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/F_LoadErroreByAnnoMese", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Errore[] F_LoadErroreByAnnoMese(string prov, int flusso, int anno, int mese, int farmacia) {
             // Blocks until the response arrives. A SOAP fault surfaces as a SoapException and a
             // transport failure as a WebException, so nothing is returned in those cases. For
@@ -160,7 +160,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// Carries its own action URI and request element name, so on the wire it is a distinct
         /// operation from the F_ form even though the parameters match.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/M_LoadErroreByNumricKey", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/M_LoadErroreByNumricKey", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Errore[] M_LoadErroreByNumricKey(string prov, string numrickey, int flusso) {
             // numrickey is a string, so its text is sent exactly as given, including any leading
             // zeros. flusso goes out as an int.
@@ -232,7 +232,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// Eight-parameter operation under the same wrapped literal binding, so each parameter name
         /// is also its XML element name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/ErroreDPC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/ErroreDPC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Errore[] ErroreDPC(string prov, int anno, int mese, string codfarma, string numrickey, string aic, int pezzi, int errore) {
             // The eight values are sent by position. Swapping two same-typed arguments, such as
             // codfarma and numrickey or pezzi and errore, would still compile but send the wrong
@@ -320,7 +320,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Action for cancelling a pharmacy error entry.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/AnnullaErroreFarmacia", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/AnnullaErroreFarmacia", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Errore[] AnnullaErroreFarmacia(string prov, string flusso, string id) {
             // Order prov, flusso, id must match the declared parameters.
             object[] results = this.Invoke("AnnullaErroreFarmacia", new object[] {
@@ -388,7 +388,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Unlike the other operations, this one returns a single string rather than an array.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/Farmacie_RegimeIVA", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/Farmacie_RegimeIVA", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Farmacie_RegimeIVA(string prov, int codice) {
             // Two values, in the order prov, codice.
             object[] results = this.Invoke("Farmacie_RegimeIVA", new object[] {
@@ -450,7 +450,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Patient search by name initials.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindByAnag", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindByAnag", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ListaAnagrafica[] FindByAnag(string provincia, string iniziali) {
             // The order provincia, iniziali must match the declaration.
             object[] results = this.Invoke("FindByAnag", new object[] {
@@ -511,7 +511,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Patient search by tax code, under its own action.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindByCF", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindByCF", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ListaAnagrafica[] FindByCF(string prov, string codice) {
             // Two values in order prov, codice.
             object[] results = this.Invoke("FindByCF", new object[] {
@@ -571,7 +571,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Lists a patient's drugs.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarma", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarma", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaci[] FindFarma(string provincia, string idassistito) {
             // Order provincia, idassistito.
             object[] results = this.Invoke("FindFarma", new object[] {
@@ -631,7 +631,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Same listing narrowed by an atc string as a third element.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindFarmaById", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindFarmaById", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farmaci[] FindFarmaById(string provincia, string idassistito, string atc) {
             // Order provincia, idassistito, atc. Swapping the two trailing strings would compile
             // but query the wrong thing.
@@ -696,7 +696,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// First of three distributed-drug searches that share the FarmaciDPC result type and
         /// differ only in the second element's name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FarmacoDPCbyAIC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FarmacoDPCbyAIC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public FarmaciDPC[] FarmacoDPCbyAIC(string prov, string aic) {
             // Order prov, aic.
             object[] results = this.Invoke("FarmacoDPCbyAIC", new object[] {
@@ -756,7 +756,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Same result type as the AIC search, but the second element is named atc.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FarmacoDPCbyATC", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FarmacoDPCbyATC", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public FarmaciDPC[] FarmacoDPCbyATC(string prov, string atc) {
             // Order prov, atc.
             object[] results = this.Invoke("FarmacoDPCbyATC", new object[] {
@@ -817,7 +817,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// Same result type again, with the second element named pattivo for the active-ingredient
         /// text.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FarmacoDPCbyPattivo", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FarmacoDPCbyPattivo", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public FarmaciDPC[] FarmacoDPCbyPattivo(string prov, string pattivo) {
             // Order prov, pattivo.
             object[] results = this.Invoke("FarmacoDPCbyPattivo", new object[] {
@@ -877,7 +877,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Looks up therapeutic plans for one tax code.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindPT", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPT", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindPT(string provincia, string codfisc) {
             // Order provincia, codfisc.
             object[] results = this.Invoke("FindPT", new object[] {
@@ -937,7 +937,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Plans for one pharmacy and period.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindPTByFarmacia", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPTByFarmacia", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindPTByFarmacia(string provincia, string idfarma, string mese, string anno, string inscadenza) {
             // Five values in order provincia, idfarma, mese, anno, inscadenza. All are strings, so
             // a wrong order still compiles.
@@ -1008,7 +1008,7 @@ namespace DormeLia.renrino.farmaciaonline {
         /// <summary>
         /// Plans for one tax code filtered by two branca values.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.example/FindPTByBranca", RequestNamespace="https://telreto.example/", ResponseNamespace="https://telreto.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/FindPTByBranca", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PT[] FindPTByBranca(string provincia, string codfisc, string branca1, string branca2) {
             // Order provincia, codfisc, branca1, branca2. Swapping the two branca strings changes
             // which element each value lands in.
