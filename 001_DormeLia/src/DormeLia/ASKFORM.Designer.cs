@@ -299,6 +299,7 @@ namespace DormeLia
             // 
             // TP_MYPT
             // 
+            this.TP_MYPT.Controls.Add(this.simpleButton1);
             this.TP_MYPT.Controls.Add(this.BT_NOTIFICA);
             this.TP_MYPT.Controls.Add(this.BT_CONSEGNAMAN);
             this.TP_MYPT.Controls.Add(this.labelControl7);
@@ -1605,11 +1606,12 @@ namespace DormeLia
             // simpleButton1
             // 
             this.simpleButton1.Image = global::DormeLia.Properties.Resources.printer;
-            this.simpleButton1.Location = new System.Drawing.Point(847, 15);
+            this.simpleButton1.Location = new System.Drawing.Point(902, 18);
             this.simpleButton1.Name = "simpleButton1";
-            this.simpleButton1.Size = new System.Drawing.Size(127, 55);
+            this.simpleButton1.Size = new System.Drawing.Size(72, 39);
             this.simpleButton1.TabIndex = 27;
             this.simpleButton1.Text = "Stampa";
+            this.simpleButton1.Click += new System.EventHandler(this.BT_MYPTSTAMPA_Click);
             // 
             // radioGroup1
             // 

@@ -50,7 +50,7 @@ namespace DormeLia
             else if (m_user.Funzione.Trim().Equals("DISTRETTO"))
             {
                 LB_TIPO.Text = "Funzionario di Distretto";
-                LB_STRUTTURA.Text = "Distretto n. " + m_provider.Codice;
+                LB_STRUTTURA.Text = "Distretto n. " + m_user.Codice;
             }
             else
             {

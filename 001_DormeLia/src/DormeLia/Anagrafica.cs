@@ -6,6 +6,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
+using DormeLia.it.telreto.www;
 
 namespace DormeLia
 {

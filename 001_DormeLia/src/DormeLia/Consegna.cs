@@ -5,6 +5,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DormeLia.it.telreto.www;
 
 namespace DormeLia
 {

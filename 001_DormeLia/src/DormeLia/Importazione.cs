@@ -6,7 +6,7 @@ using DevExpress.XtraGrid.Views.Base;
 using System.IO;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using DormeLia.import_srv;
+using DormeLia.it.telreto.www;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 

@@ -91,6 +91,7 @@ namespace DormeLia
         private DevExpress.XtraEditors.LabelControl labelControl35;
         private DevExpress.XtraEditors.LabelControl labelControl36;
         private DevExpress.XtraEditors.SimpleButton BT_CLOSEWINDOW;
+        private DevExpress.XtraEditors.SimpleButton BT_OK;
         private DevExpress.XtraEditors.DateEdit DE_CONTROLLO;
         private DevExpress.XtraEditors.LabelControl labelControl37;
         private DevExpress.XtraEditors.LabelControl labelControl27;
@@ -663,6 +664,7 @@ namespace DormeLia
             this.labelControl35 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl36 = new DevExpress.XtraEditors.LabelControl();
             this.BT_CLOSEWINDOW = new DevExpress.XtraEditors.SimpleButton();
+            this.BT_OK = new DevExpress.XtraEditors.SimpleButton();
             this.TB_PROVIDER_TEL = new DevExpress.XtraEditors.TextEdit();
             this.TB_PROVIDER_EMAIL = new DevExpress.XtraEditors.TextEdit();
             this.labelControl22 = new DevExpress.XtraEditors.LabelControl();
@@ -2007,6 +2009,16 @@ namespace DormeLia
             this.BT_CLOSEWINDOW.Text = "Esci";
             this.BT_CLOSEWINDOW.Click += new System.EventHandler(this.BT_CLOSEWINDOW_Click);
             // 
+            // BT_OK
+            // 
+            this.BT_OK.Image = global::DormeLia.Properties.Resources.OK;
+            this.BT_OK.Location = new System.Drawing.Point(602, 659);
+            this.BT_OK.Name = "BT_OK";
+            this.BT_OK.Size = new System.Drawing.Size(127, 33);
+            this.BT_OK.TabIndex = 45;
+            this.BT_OK.Text = "Salva";
+            this.BT_OK.Click += new System.EventHandler(this.BT_OK_Click);
+            // 
             // TB_PROVIDER_TEL
             // 
             this.TB_PROVIDER_TEL.Enabled = false;
@@ -2064,6 +2076,7 @@ namespace DormeLia
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1002, 721);
+            this.Controls.Add(this.BT_OK);
             this.Controls.Add(this.BT_CLOSEWINDOW);
             this.Controls.Add(this.labelControl36);
             this.Controls.Add(this.labelControl35);
