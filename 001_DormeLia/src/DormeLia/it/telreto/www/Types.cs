@@ -1331,6 +1331,30 @@ namespace DormeLia.it.telreto.www {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://telreto.it/")]
     public partial class PT_Prodotti {
+        
+        private string codiceField;
+        
+        private string descrizioneField;
+        
+        /// <remarks/>
+        public string Codice {
+            get {
+                return this.codiceField;
+            }
+            set {
+                this.codiceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Descrizione {
+            get {
+                return this.descrizioneField;
+            }
+            set {
+                this.descrizioneField = value;
+            }
+        }
     }
     
     /// <remarks/>
