@@ -92,3 +92,6 @@ CREATE TABLE SysRestart (id INTEGER PRIMARY KEY, dorestart TEXT, restart_msg TEX
 CREATE TABLE Outbox (
     id INTEGER PRIMARY KEY, data TEXT NOT NULL, prov TEXT, tipo TEXT NOT NULL, destinatario TEXT NOT NULL,
     oggetto TEXT NOT NULL, testo TEXT, idpt INTEGER);
+
+-- Oxygen cylinders by AIC: litres a cylinder holds (DDR_Eroga counts cylinders by size, b26500 and b31600).
+CREATE TABLE Bombole (aic TEXT PRIMARY KEY, litri INTEGER NOT NULL);

@@ -153,3 +153,5 @@ INSERT INTO DDR_Prodotti (idricetta, aic, serialnum, lotto, pezzi) VALUES
  (6, '039528013', 'SN26500-0106', 'L24A03', 1),
  (7, '039528013', 'SN26500-7001', 'L24M01', 1),
  (8, '039528013', 'SN26500-0090', 'L23A09', 1);
+
+INSERT INTO Bombole VALUES ('039528013', 26500), ('039528025', 31600);
