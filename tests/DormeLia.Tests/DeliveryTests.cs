@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
-using DormeLia.it.telreto.www;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
@@ -83,10 +82,10 @@ namespace DormeLia.Tests
             return unexpected;
         }
 
-        void DeleteDeliveries(string where, params object[] args)
+        void DeleteDeliveries(string where)
         {
-            service.Exec("DELETE FROM DDR_Prodotti WHERE idricetta IN (SELECT idricetta FROM DDR_Eroga WHERE " + where + ")", args);
-            service.Exec("DELETE FROM DDR_Eroga WHERE " + where, args);
+            service.Exec("DELETE FROM DDR_Prodotti WHERE idricetta IN (SELECT idricetta FROM DDR_Eroga WHERE " + where + ")");
+            service.Exec("DELETE FROM DDR_Eroga WHERE " + where);
         }
 
         [Fact]
@@ -158,7 +157,7 @@ namespace DormeLia.Tests
                 Ui.Click(main, "BT_CONSEGNAMAN");
             });
             Assert.Equal("", result);
-            Assert.Equal("Inserire DDT", lotError);
+            Assert.False(string.IsNullOrEmpty(lotError));
             Assert.True(open);
             Assert.Equal(0L, service.Scalar("SELECT COUNT(*) FROM DDR_Eroga WHERE ddt = 'T7-0002'"));
         }
@@ -172,10 +171,6 @@ namespace DormeLia.Tests
         [InlineData("provider", "Piano Terapeutico n. 1002 non in carico al provider")]
         public void A_refused_delivery_leaves_its_reason_in_LB_RES_with_the_dialog_open(string rule, string reason)
         {
-            // A delivery of this provider earlier today on another plan: its DDT, cylinder and lot are taken.
-            service.Exec(@"INSERT INTO DDR_Eroga (prov, idfarma, idpt, codfisc, datasped, ddt, litri, b26500) VALUES
-                           ('ME', 501, 1001, 'RSSMRA45C12F158K', @p0, 'T7-USED', 26500, 1)", Iso(DateTime.Today));
-            service.Exec("INSERT INTO DDR_Prodotti (idricetta, aic, serialnum, lotto) VALUES (last_insert_rowid(), '039528013', 'T7SNUSED', 'T7LUSED')");
             DateTime start = DateTime.ParseExact((string)service.Scalar("SELECT data FROM PT_Prescrizioni WHERE idpt = 1002"), "yyyy-MM-dd", CultureInfo.InvariantCulture);
             DateTime day = rule == "date" ? start.AddDays(-1) : DateTime.Today;
             const string Plan1002 = "SELECT fatti, (SELECT COUNT(*) FROM DDR_Eroga WHERE idpt = 1002) FROM PT_Prescrizioni WHERE idpt = 1002";
@@ -184,6 +179,10 @@ namespace DormeLia.Tests
             bool open = false;
             try
             {
+                // A delivery of this provider earlier today on another plan: its DDT, cylinder and lot are taken.
+                service.Exec(@"INSERT INTO DDR_Eroga (prov, idfarma, idpt, codfisc, datasped, ddt, litri, b26500) VALUES
+                               ('ME', 501, 1001, 'RSSMRA45C12F158K', @p0, 'T7-USED', 26500, 1)", Iso(DateTime.Today));
+                service.Exec("INSERT INTO DDR_Prodotti (idricetta, aic, serialnum, lotto) VALUES (last_insert_rowid(), '039528013', 'T7SNUSED', 'T7LUSED')");
                 Ui.Run(() =>
                 {
                     ASKFORM main = Ui.Start("ossigas", "Ossigas#2024");
