@@ -100,17 +100,28 @@ namespace DormeLia.Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Visible || !form.Modal && form.GetType().Name != "DialogForm") continue;
+                // Taken off the list while it runs, and a timer of its own (a timer doesn't tick again while
+                // its Tick runs): the windows it opens get the answers after it.
+                Func<Form, bool> answer = answers[0];
+                answers.RemoveAt(0);
+                System.Windows.Forms.Timer nested = new System.Windows.Forms.Timer { Interval = 100 };
+                nested.Tick += Answer;
+                nested.Start();
                 try
                 {
-                    if (!answers[0](form)) continue;
+                    if (answer(form)) return;
+                    answers.Insert(0, answer);
                 }
                 catch (Exception ex)
                 {
                     failures.Add(ex);
                     form.Close();
+                    return;
                 }
-                answers.RemoveAt(0);
-                return;
+                finally
+                {
+                    nested.Dispose();
+                }
             }
         }
 
