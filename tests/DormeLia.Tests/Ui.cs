@@ -94,22 +94,32 @@ namespace DormeLia.Tests
             });
         }
 
+        // A timer ticks again only once its handler has returned: the answers run from the message loop,
+        // so that a window an answer opens is answered on a later tick.
         static void Answer(object sender, EventArgs e)
+        {
+            Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.IsHandleCreated);
+            if (answers.Count > 0 && shown != null) shown.BeginInvoke((Action)AnswerNow);
+        }
+
+        static void AnswerNow()
         {
             if (answers.Count == 0) return;
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Visible || !form.Modal && form.GetType().Name != "DialogForm") continue;
+                // Taken off the list before it runs: an answer may open a window that the next one answers.
+                Func<Form, bool> answer = answers[0];
+                answers.RemoveAt(0);
                 try
                 {
-                    if (!answers[0](form)) continue;
+                    if (!answer(form)) { answers.Insert(0, answer); continue; }
                 }
                 catch (Exception ex)
                 {
                     failures.Add(ex);
                     form.Close();
                 }
-                answers.RemoveAt(0);
                 return;
             }
         }
