@@ -129,11 +129,11 @@ namespace DormeLia.Tests
         public void Each_search_mode_lists_the_plans_its_filter_selects(int mode, int month, string fiscalCode, string expected, string caption)
         {
             AddPlan(2101, 501, true, "2021-03-10", "2021-09-06", "False");
-            AddPlan(2102, 501, true, "2020-03-10", "2021-09-30", null);
-            AddPlan(2103, 501, true, "2021-03-25", "2099-12-31", "False");
-            AddPlan(2104, 501, true, "2021-05-05", "2099-12-31", "True");
-            AddPlan(2105, 501, false, "2021-03-15", "2021-09-11", null);
-            AddPlan(2106, 502, true, "2021-03-12", "2021-09-08", "False");
+            AddPlan(2102, 501, true, "2020-03-10", "2021-09-30", null);     // prescribed in March of another year
+            AddPlan(2103, 501, true, "2021-03-25", "2099-12-31", "False");  // still running
+            AddPlan(2104, 501, true, "2021-05-05", "2099-12-31", "True");   // closed before its end
+            AddPlan(2105, 501, false, "2021-03-15", "2021-09-11", null);    // not approved
+            AddPlan(2106, 502, true, "2021-03-12", "2021-09-08", "False");  // the other provider's
             try
             {
                 Ui.Run(() =>
