@@ -83,6 +83,8 @@ namespace DormeLia.Tests
         /// <summary>The next file dialog is answered with path, as if typed and confirmed.</summary>
         public static void WhenFileDialog(string path)
         {
+            // Mono's file dialog starts on the user's desktop folder and refuses any answer where it is missing.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             answers.Add(form =>
             {
                 FieldInfo owner = form.GetType().GetField("owner", Any);
