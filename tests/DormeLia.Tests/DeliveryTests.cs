@@ -50,16 +50,6 @@ namespace DormeLia.Tests
             Ui.Get<TextEdit>(dlg, "TB_LOTTO").Text = lotto;
         }
 
-        // The button's work opens a message box of its own: it runs once the dialog's answer is done.
-        static void ClickLater(Form dlg, string button, List<Exception> failures)
-        {
-            dlg.BeginInvoke(new Action(() =>
-            {
-                try { Ui.Click(dlg, button); }
-                catch (Exception ex) { failures.Add(ex); dlg.Close(); }
-            }));
-        }
-
         // A click that should open no message box: one that opens all the same is closed and told, so the test fails at once.
         static string ClickExpectingNoMessage(Form dlg, string button)
         {
@@ -95,7 +85,6 @@ namespace DormeLia.Tests
             object done = service.Scalar("SELECT fatti FROM PT_Prescrizioni WHERE idpt = 1002");
             string idAssistito = null, idPt = null, message = null;
             bool closed = false;
-            var failures = new List<Exception>();
             try
             {
                 Ui.Run(() =>
@@ -110,13 +99,12 @@ namespace DormeLia.Tests
                         idPt = Ui.Get<LabelControl>(dlg, "LB_IDPT").Text;
                         idAssistito = Ui.Get<LabelControl>(dlg, "LB_ASSISTITO").Text;
                         Fill(dlg, today, "T7-0001", "31600", "039528025", "T7SN0001", "T7L0001");
-                        ClickLater(dlg, "BT_OK", failures);
+                        Ui.Click(dlg, "BT_OK");
                     });
                     Ui.WhenMessage(text => message = text);
                     Ui.Click(main, "BT_CONSEGNAMAN");
                     closed = !dialog.Visible;
                 });
-                Assert.Empty(failures);
                 Assert.Equal("1002", idPt);
                 Assert.Equal("Assistito: BNCGPP40A41F158X BIANCHI GIUSEPPA", idAssistito);
                 Assert.Equal(Ok, message);
@@ -275,7 +263,6 @@ namespace DormeLia.Tests
             int rows = 0;
             object[] sums = null;
             bool canSend = false;
-            var failures = new List<Exception>();
             try
             {
                 Ui.Run(() =>
@@ -293,12 +280,11 @@ namespace DormeLia.Tests
                         canSend = Ui.Get<SimpleButton>(dlg, "BT_INVIO").Enabled;
                         dlg.RG_SEGNALAZIONI.EditValue = "ASSASSENTE";
                         dlg.TB_NOTE.Text = "Nessuno in casa alla consegna";
-                        ClickLater(dlg, "BT_INVIO", failures);
+                        Ui.Click(dlg, "BT_INVIO");
                     });
                     Ui.WhenMessage(text => message = text);
                     Ui.Click(main, "BT_NOTIFICA");
                 });
-                Assert.Empty(failures);
                 Assert.Equal("ROSSI MARIO", patient);
                 Assert.Equal(new[] { "Distretto Sanitario di Messina", "pt.messina@asp-me.example.it", "090 3991101" }, new[] { district, mail, phone });
                 DataRow store = service.Sql("SELECT COUNT(*), SUM(litri), SUM(b26500), SUM(b31600), SUM(valore) FROM DDR_Eroga WHERE idpt = 1001").Rows[0];
