@@ -127,16 +127,8 @@ namespace TelretoService
 
             object result = op.Impl.Invoke(service, args);
 
-            MemoryStream ms = new MemoryStream();
-            XmlWriterSettings settings = new XmlWriterSettings();
-            settings.Encoding = new UTF8Encoding(false);
-            using (XmlWriter w = XmlWriter.Create(ms, settings))
+            return Envelope(w =>
             {
-                w.WriteStartDocument();
-                w.WriteStartElement("soap", "Envelope", SoapNs);
-                w.WriteAttributeString("xmlns", "xsi", null, "http://www.w3.org/2001/XMLSchema-instance");
-                w.WriteAttributeString("xmlns", "xsd", null, "http://www.w3.org/2001/XMLSchema");
-                w.WriteStartElement("soap", "Body", SoapNs);
                 w.WriteStartElement(op.Response, Ns);
                 if (result != null && op.Proxy.ReturnType != typeof(void))
                 {
@@ -150,10 +142,7 @@ namespace TelretoService
                     fragment.DocumentElement.WriteTo(w);
                 }
                 w.WriteEndElement();
-                w.WriteEndElement();
-                w.WriteEndElement();
-            }
-            return ms.ToArray();
+            });
         }
 
         XmlSerializer Serializer(Type type, string root, string dataType)
@@ -173,6 +162,19 @@ namespace TelretoService
 
         static byte[] Fault(string code, string message)
         {
+            return Envelope(w =>
+            {
+                w.WriteStartElement("soap", "Fault", SoapNs);
+                w.WriteElementString("faultcode", code);
+                w.WriteElementString("faultstring", message);
+                w.WriteElementString("detail", "");
+                w.WriteEndElement();
+            });
+        }
+
+        /// <summary>A SOAP 1.1 envelope whose body is what <paramref name="body"/> writes, as UTF-8 bytes.</summary>
+        static byte[] Envelope(Action<XmlWriter> body)
+        {
             MemoryStream ms = new MemoryStream();
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Encoding = new UTF8Encoding(false);
@@ -180,12 +182,10 @@ namespace TelretoService
             {
                 w.WriteStartDocument();
                 w.WriteStartElement("soap", "Envelope", SoapNs);
+                w.WriteAttributeString("xmlns", "xsi", null, "http://www.w3.org/2001/XMLSchema-instance");
+                w.WriteAttributeString("xmlns", "xsd", null, "http://www.w3.org/2001/XMLSchema");
                 w.WriteStartElement("soap", "Body", SoapNs);
-                w.WriteStartElement("soap", "Fault", SoapNs);
-                w.WriteElementString("faultcode", code);
-                w.WriteElementString("faultstring", message);
-                w.WriteElementString("detail", "");
-                w.WriteEndElement();
+                body(w);
                 w.WriteEndElement();
                 w.WriteEndElement();
             }
