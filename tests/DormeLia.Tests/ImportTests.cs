@@ -100,6 +100,8 @@ namespace DormeLia.Tests
         [Fact]
         public void Import_checks_each_line_sends_the_valid_ones_and_exports_the_outcome()
         {
+            // A first file chosen in the same dialog is replaced by the second one: its good line is never sent.
+            string first = CsvFile(Line(Day(0), Rossi, "IMP-0899"));
             // A header, two good lines, Greco's closed plan 1005 (passes the checks, refused when sent), then a line
             // for each check in the order the code makes them; plan 1003's detail is emptied for "incompleto".
             string otherProvider = (string)service.Scalar("SELECT codice FROM Farmacie WHERE idfarma = 502");
@@ -119,6 +121,8 @@ namespace DormeLia.Tests
                 Line(Day(0), Bianchi, ""),
                 Line(DeliveryDay(1), Rossi, "000101"),
                 Line(Day(0), Ricci, "IMP-0813", Aic, "SN26500-0106", "L24A03"),
+                Line(Day(0), Bianchi, "IMP-0814", Aic),
+                Line(Day(0), Bianchi, "IMP-0815", Aic, "SN26500-0815"),
             };
             string[] checks =
             {
@@ -127,6 +131,7 @@ namespace DormeLia.Tests
                 "Formato data di consegna errato", "Piano Terapeutico non trovato", "Piano Terapeutico incompleto",
                 "Consegna antecedente inizio nuovo regime", "Consegna fuori range PT", "Manca il numero di DDT",
                 "Numero di DDT di consegna già utilizzato", "NUMERO di MATRICOLA E LOTTO già utilizzato",
+                "Il numero di campi per linea trovati non è conforme", "Il numero di campi per linea trovati non è conforme",
             };
             string[] imported = (string[])checks.Clone();
             imported[1] = imported[2] = Service.Delivered;
@@ -142,6 +147,7 @@ namespace DormeLia.Tests
             {
                 InImportazione(imp =>
                 {
+                    Check(imp, first);
                     Check(imp, csv, text => message = text);
                     afterCheck = Column(imp, "esito");
                     plans = Column(imp, "PT");
@@ -156,7 +162,8 @@ namespace DormeLia.Tests
 
                 Assert.Equal("Ci sono alcuni errori relativi alle erogazioni, controllare esito del controllo", message);
                 AssertOutcomes(checks, afterCheck);
-                Assert.Equal(new[] { "", "1001", "1009", "1005", "", "", "", "", "1003", "1002", "1002", "1002", "1001", "1009" }, plans);
+                Assert.Equal(new[] { "", "1001", "1009", "1005", "", "", "", "", "1003", "1002", "1002", "1002", "1001", "1009", "", "" }, plans);
+                Assert.Equal(Enumerable.Range(1, lines.Length).Select(n => n.ToString(CultureInfo.InvariantCulture)), grid[0]);
                 Assert.True(importable);
                 AssertOutcomes(imported, afterImport);
                 Assert.Equal(new[] { "1001|" + Day(-1, "yyyy-MM-dd") + "|||", "1009|" + Day(0, "yyyy-MM-dd") + "|" + Aic + "|SN26500-0802|L25X08" },
@@ -185,6 +192,7 @@ namespace DormeLia.Tests
                 service.Exec("UPDATE PT_Prescrizioni SET fatti = fatti - (SELECT COUNT(*) FROM DDR_Eroga e WHERE e.idpt = PT_Prescrizioni.idpt AND e.ddt LIKE 'IMP-08%')");
                 service.Exec("DELETE FROM DDR_Prodotti WHERE idricetta IN (SELECT idricetta FROM DDR_Eroga WHERE ddt LIKE 'IMP-08%')");
                 service.Exec("DELETE FROM DDR_Eroga WHERE ddt LIKE 'IMP-08%'");
+                File.Delete(first);
                 File.Delete(csv);
                 File.Delete(xls);
             }

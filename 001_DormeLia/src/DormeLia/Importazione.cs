@@ -39,6 +39,7 @@ namespace DormeLia
             dt.Columns.Add(new DataColumn("serialnum", typeof(string)));
             dt.Columns.Add(new DataColumn("lotto", typeof(string)));
             dt.Columns.Add(new DataColumn("esito", typeof(string)));
+            ds.Tables.Add(dt);
         }
 
         private static string EscapeSql(string value)
@@ -50,6 +51,7 @@ namespace DormeLia
         {
             Int32 n_risul = -1;
             Int32 n_valid = 0;
+            dt.Clear();
             
             if (filename.EndsWith(".csv") || filename.EndsWith(".CSV"))
             {
@@ -71,7 +73,7 @@ namespace DormeLia
                             string[] campi = riga.Split(';');
 
                             // controllo struttura
-                            if (campi.Length < 8 || campi.Length > 11)
+                            if (campi.Length != 8 && campi.Length != 11)
                             {
                                 n_risul = 1;
                                 r["esito"] = "Il numero di campi per linea trovati non è conforme al numero previsto (PROVIDER;DATA;CF;LITRI;NOTE;B26500;B31600;DDT)";
@@ -240,7 +242,6 @@ namespace DormeLia
                 }
 
             }
-            ds.Tables.Add(dt);
             this.Cursor = Cursors.Arrow;
             if (n_risul > 0)
             {
