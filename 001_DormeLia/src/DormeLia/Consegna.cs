@@ -23,8 +23,13 @@ namespace DormeLia
         {
             if(dxValidaConsegna.Validate())
             {
-                // Non-numeric litres such as "12a" pass the blank check but throw here.
-                int litri =Convert.ToInt32(TB_LITRI.Text);
+                // Non-numeric litres such as "12a" pass the blank check and are rejected here.
+                int litri;
+                if (!int.TryParse(TB_LITRI.Text, out litri))
+                {
+                    LB_RES.Text = "Litri non validi";
+                    return;
+                }
                 LB_RES.Text = ASKFORM.wsf.ErogaPTOssigenoxBombole(ASKFORM.m_user.Prov, ASKFORM.m_user.Codice, ASKFORM.m_user.ID, Convert.ToInt32(LB_IDPT.Text), DE_DATA.Text, litri, "Nota", 1, 0, TB_DDT.Text, TB_AIC.Text, TB_SERIALNUM.Text,TB_LOTTO.Text,false);
                 // Any other reply stays in LB_RES and the dialog stays open.
                 if (LB_RES.Text.Equals("Erogazione avvenuta correttamente"))
