@@ -100,7 +100,6 @@ namespace DormeLia
                                     else
                                     {
                                         r["esito"] = string.Format("Formato data di consegna errato: [{0}] (GG/MM/AAAA)", campi[1]);
-                                        n_valid++;
                                         dt.Rows.Add(r);
                                         PROGRESS.Increment(1);
                                         continue;
@@ -191,9 +190,6 @@ namespace DormeLia
                                                 {
                                                     r["esito"] = string.Format("Consegna di più di una bombola, è ammessa una sola bombola per DDT ({0})", r["pezzi"]); ;
                                                 }
-
-                                                if (r["esito"] != DBNull.Value)
-                                                    n_valid++;
                                             }
                                             else
                                             {
