@@ -189,7 +189,8 @@ namespace DormeLia
             }
             else
                 this.Close();
-            PTToForm();
+            if (myPT.PT != null && myPT.PT.Length > 0 && myPT.Paziente != null && myPT.Paziente.Length > 0)
+                PTToForm();
             this.Cursor = Cursors.Arrow;
         }
 
@@ -214,6 +215,7 @@ namespace DormeLia
             this.LB_IDPT.Text = myPT.PT[0].IDPT;
             this.CB_STRUTTURE.EditValue = myPT.PT[0].IDStruttura;
             this.CB_UO.EditValue = myPT.PT[0].IDUO;
+            this.TB_STRUCTFP.Text = myPT.PT[0].Struttura_extra;
             this.TB_SPECIALISTA.Text = myPT.PT[0].Specialista;
             this.CB_DIAGNOSI.EditValue = myPT.PT[0].IDDiagnosi;
             this.CB_TIPOPRESC.EditValue = myPT.PT[0].IDTipopresc;
@@ -369,14 +371,15 @@ namespace DormeLia
         private void CalcolaLitri()
         {
             double lt = Convert.ToDouble(TB_LITRIMINUTO.Text);
-            int ore24 = 0;
-            int ore12 = 0;
+            double ore24 = 0;
+            double ore12 = 0;
             if (TB_ORE24.Text != null && TB_ORE24.Text != "")
-                ore24 = Convert.ToInt32(TB_ORE24.Text);
+                double.TryParse(TB_ORE24.Text, out ore24);
             if (TB_ORE12.Text != null && TB_ORE12.Text != "")
-                ore12 = Convert.ToInt32(TB_ORE12.Text);
+                double.TryParse(TB_ORE12.Text, out ore12);
             double diurni = lt * 60 * ore24;
-            double notturne = lt * 60 * ore12;
+            double ltNotte = Convert.ToDouble(TB_LITRINOTTE.Text);
+            double notturne = ltNotte * 60 * ore12;
             // Worked example: 2 lt/min for 16 day hours and 8 night hours gives 1920 + 960 = 2880
             // litres a day, times 30.42 days is 87609.6 litres a month.
             double giorno = Math.Round((diurni + notturne) * 30.42, 2);
@@ -437,6 +440,7 @@ namespace DormeLia
                 myPT.Dettaglio.Time_sat = TB_TEMPOSAT.Text;
                 myPT.Dettaglio.Cammino_data = DE_TEST.DateTime.ToShortDateString();
                 myPT.Dettaglio.Litri_minuto = TB_LITRIMINUTO.Text;
+                myPT.Dettaglio.Litri_notte = TB_LITRINOTTE.Text;
                 myPT.Dettaglio.Ore_diurne = TB_ORE24.Text;
                 myPT.Dettaglio.Ore_notturne = TB_ORE12.Text;
                 myPT.Dettaglio.Litri_effettivi = LB_LITRI.Text;
@@ -486,6 +490,7 @@ namespace DormeLia
             // wait cursor while the dialog is shown.
             this.Cursor = Cursors.Arrow;
             rep.PrintDialog();
+            rep.Dispose();
         }
 
         private void BT_CLOSEWINDOW_Click(object sender, EventArgs e)
