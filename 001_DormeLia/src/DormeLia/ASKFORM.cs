@@ -307,6 +307,7 @@ namespace DormeLia
             Report.bindingSourceRow.DataSource = dDRErogazioneBindingSource.DataSource;
             this.Cursor = Cursors.Arrow;
             DevExpress.XtraReports.UI.XtraReportExtensions.PrintDialog(Report);
+            Report.Dispose();
         }
 
         private void BT_IMPORTA_Click(object sender, EventArgs e)
