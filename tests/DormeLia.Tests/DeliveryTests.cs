@@ -150,13 +150,15 @@ namespace DormeLia.Tests
             Assert.Equal(0L, service.Scalar("SELECT COUNT(*) FROM DDR_Eroga WHERE ddt = 'T7-0002'"));
         }
 
-        // Each case is refused by a different rule of the service; the reason stays in the dialog.
+        // Each case is refused by a different rule, of the dialog for the litres and of the service for the others; the reason
+        // stays in the dialog.
         [Theory]
         [InlineData("ddt", "Numero di DDT di consegna già utilizzato, consegna già registrata")]
         [InlineData("serial", "NUMERO di MATRICOLA E LOTTO già utilizzato, consegna già registrata")]
         [InlineData("date", "Consegna fuori range PT : Data erogazione {0}")]
         [InlineData("closed", "Piano Terapeutico n. 1002 chiuso")]
         [InlineData("provider", "Piano Terapeutico n. 1002 non in carico al provider")]
+        [InlineData("litres", "Litri non validi")]
         public void A_refused_delivery_leaves_its_reason_in_LB_RES_with_the_dialog_open(string rule, string reason)
         {
             DateTime start = DateTime.ParseExact((string)service.Scalar("SELECT data FROM PT_Prescrizioni WHERE idpt = 1002"), "yyyy-MM-dd", CultureInfo.InvariantCulture);
@@ -180,7 +182,7 @@ namespace DormeLia.Tests
                     if (rule == "provider") service.Exec("UPDATE PT_Prescrizioni SET idpresidio = 502 WHERE idpt = 1002");
                     Ui.WhenShown<Consegna>(dlg =>
                     {
-                        Fill(dlg, day, rule == "ddt" ? "T7-USED" : "T7-0003", "26500", "039528013",
+                        Fill(dlg, day, rule == "ddt" ? "T7-USED" : "T7-0003", rule == "litres" ? "12,5" : "26500", "039528013",
                             rule == "serial" ? "T7SNUSED" : "T7SN0003", rule == "serial" ? "T7LUSED" : "T7L0003");
                         Assert.Null(ClickExpectingNoMessage(dlg, "BT_OK"));
                         result = Ui.Get<LabelControl>(dlg, "LB_RES").Text;

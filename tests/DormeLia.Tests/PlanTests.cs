@@ -181,6 +181,7 @@ namespace DormeLia.Tests
         public void Save_stores_the_plan_with_its_litres_and_cylinders_and_notifies_the_provider()
         {
             AddPlan(2201, 501, true, Iso(-10), Iso(170), "False");
+            service.Exec("UPDATE PT_Prescrizioni SET struttura_extra = 'CASA DI CURA VILLA SALUS' WHERE idpt = 2201");
             try
             {
                 string message = null;
@@ -200,8 +201,8 @@ namespace DormeLia.Tests
                 // 3 l/min for 24 hours, 30.42 days, 20% more; cylinders of 26,500 litres.
                 Assert.Equal(new object[] { "157697,28", "6" },
                     service.Sql("SELECT litri_effettivi, litri_compressi FROM PT_OssigenoDetail WHERE idpt = 2201").Rows[0].ItemArray);
-                Assert.Equal(new object[] { Iso(0), "1", Iso(170) },
-                    service.Sql("SELECT datareg, operatore, fine FROM PT_Prescrizioni WHERE idpt = 2201").Rows[0].ItemArray);
+                Assert.Equal(new object[] { Iso(0), "1", Iso(170), "CASA DI CURA VILLA SALUS" },
+                    service.Sql("SELECT datareg, operatore, fine, struttura_extra FROM PT_Prescrizioni WHERE idpt = 2201").Rows[0].ItemArray);
                 DataRow mail = Assert.Single(service.Sql("SELECT destinatario, testo FROM Outbox WHERE idpt = 2201").Rows.Cast<DataRow>());
                 Assert.Equal("ordini@ossigas.example.it", mail["destinatario"]);
                 Assert.Contains("GRECO FRANCESCO", (string)mail["testo"]);
@@ -279,8 +280,12 @@ namespace DormeLia.Tests
             }
         }
 
-        [Fact]
-        public void Litres_count_the_day_flow_for_the_hours_given_and_are_saved()
+        // 1.5 l/min for 24 hours, 30.42 days, 20% more: 78848.64 litres, 2.98 cylinders. 2 l/min for 16 hours and 1 l/min
+        // for 8 by night: 87609.6 litres, 3.31 cylinders.
+        [Theory]
+        [InlineData("1,5", "24", "3", "", "78848,64", "3")]
+        [InlineData("2", "16", "1", "8", "87609,6", "3")]
+        public void Litres_count_the_day_and_night_flows_for_the_hours_given_and_are_saved(string flow, string hours, string nightFlow, string nightHours, string litres, string cylinders)
         {
             AddPlan(2201, 501, true, Iso(-10), Iso(170), "False");
             try
@@ -292,19 +297,19 @@ namespace DormeLia.Tests
                     Search(main, 0);
                     Open(main, "2201", form =>
                     {
-                        Ui.Get<TextEdit>(form, "TB_LITRIMINUTO").Text = "1,5";
-                        Ui.Get<TextEdit>(form, "TB_ORE24").Text = "24";
-                        Ui.Get<TextEdit>(form, "TB_ORE12").Text = "";
+                        Ui.Get<TextEdit>(form, "TB_LITRIMINUTO").Text = flow;
+                        Ui.Get<TextEdit>(form, "TB_ORE24").Text = hours;
+                        Ui.Get<TextEdit>(form, "TB_LITRINOTTE").Text = nightFlow;
+                        Ui.Get<TextEdit>(form, "TB_ORE12").Text = nightHours;
                         Ui.Click(form, "BT_OK");
                         shown = new[] { Text(form, "LB_LITRI"), Text(form, "LB_BOMBOLE") };
                         form.Close();
                     });
                 });
 
-                // 1.5 l/min for 24 hours, 30.42 days, 20% more: 78848.64 litres, 2.98 cylinders.
-                Assert.Equal(new[] { "78848,64", "3" }, shown);
-                Assert.Equal(new object[] { "1,5", "24", "78848,64", "3" },
-                    service.Sql("SELECT litri_minuto, ore_diurne, litri_effettivi, litri_compressi FROM PT_OssigenoDetail WHERE idpt = 2201").Rows[0].ItemArray);
+                Assert.Equal(new[] { litres, cylinders }, shown);
+                Assert.Equal(new object[] { flow, hours, nightFlow, nightHours, litres, cylinders },
+                    service.Sql("SELECT litri_minuto, ore_diurne, litri_notte, ore_notturne, litri_effettivi, litri_compressi FROM PT_OssigenoDetail WHERE idpt = 2201").Rows[0].ItemArray);
             }
             finally
             {
