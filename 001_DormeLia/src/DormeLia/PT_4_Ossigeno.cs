@@ -387,7 +387,7 @@ namespace DormeLia
             giorno = giorno + Math.Round((giorno / 100) * 20, 2);
             // One cylinder is 26500 litres, so 105131.52 / 26500 = 3.97, which rounds to 4
             // cylinders. Math.Round rounds halves to even, so an exact 2.5 gives 2.
-            double delmese = Math.Round(giorno / (double)26500, 0);
+            double delmese = Math.Round(giorno / 26500, 0);
             LB_LITRI.Text = giorno.ToString();
             LB_BOMBOLE.Text = delmese.ToString();
         }
