@@ -118,13 +118,13 @@ namespace DormeLia
             return test;
         }
 
-        private void DisableContainer(GroupControl cont, bool enable)
+        private void DisableContainer(GroupControl cont, bool readOnly)
         {
             foreach (System.Windows.Forms.Control control in cont.Controls)
             {
                 if (control is BaseEdit)
                 {
-                    ((BaseEdit)control).Properties.ReadOnly = enable;
+                    ((BaseEdit)control).Properties.ReadOnly = readOnly;
                 }
             }
         }

@@ -342,23 +342,23 @@ namespace DormeLia
         }
 
         /// <summary>
-        /// When enable is true the editors become read-only and grids become non-editable. Only
+        /// When readOnly is true the editors become read-only and grids become non-editable. Only
         /// direct children of the group are visited, so editors nested in inner containers are not
         /// touched.
         /// </summary>
-        private void DisableContainer(DevExpress.XtraEditors.GroupControl cont, bool enable)
+        private void DisableContainer(DevExpress.XtraEditors.GroupControl cont, bool readOnly)
         {
             foreach(System.Windows.Forms.Control c in cont.Controls)
             {
                 if (c is DevExpress.XtraEditors.BaseEdit)
                 {
                     DevExpress.XtraEditors.BaseEdit b = (DevExpress.XtraEditors.BaseEdit)c;
-                    b.Properties.ReadOnly = enable;
+                    b.Properties.ReadOnly = readOnly;
                 }
                 else if (c is DevExpress.XtraGrid.GridControl)
                 {
                     DevExpress.XtraGrid.Views.Grid.GridView v = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)c).MainView;
-                    v.OptionsBehavior.Editable = !enable;
+                    v.OptionsBehavior.Editable = !readOnly;
                 }
             }
         }
