@@ -380,16 +380,16 @@ namespace DormeLia
             double diurni = lt * 60 * ore24;
             double ltNotte = Convert.ToDouble(TB_LITRINOTTE.Text);
             double notturne = ltNotte * 60 * ore12;
-            // Worked example: 2 lt/min for 16 day hours and 8 night hours gives 1920 + 960 = 2880
-            // litres a day, times 30.42 days is 87609.6 litres a month.
-            double giorno = Math.Round((diurni + notturne) * 30.42, 2);
+            // Worked example: 2 lt/min for 16 day hours and 2 lt/min for 8 night hours gives 1920 + 960
+            // = 2880 litres a day, times 30.42 days is 87609.6 litres a month.
+            double mensili = Math.Round((diurni + notturne) * 30.42, 2);
             // Adds the 20% margin shown on the form label: 87609.6 + 17521.92 = 105131.52 litres.
-            giorno = giorno + Math.Round((giorno / 100) * 20, 2);
+            mensili = mensili + Math.Round((mensili / 100) * 20, 2);
             // One cylinder is 26500 litres, so 105131.52 / 26500 = 3.97, which rounds to 4
             // cylinders. Math.Round rounds halves to even, so an exact 2.5 gives 2.
-            double delmese = Math.Round(giorno / 26500, 0);
-            LB_LITRI.Text = giorno.ToString();
-            LB_BOMBOLE.Text = delmese.ToString();
+            double bombole = Math.Round(mensili / 26500, 0);
+            LB_LITRI.Text = mensili.ToString();
+            LB_BOMBOLE.Text = bombole.ToString();
         }
 
         /// <summary>
