@@ -1,5 +1,6 @@
 // Importing deliveries from a CSV file (Importazione, opened by BT_IMPORTA on TP_EROGAZIONI) as the
-// provider user: each line is checked, the valid ones are sent, the outcome is exported.
+// provider user: each line is checked, the valid ones are sent, the outcome is exported. A user who is
+// no provider finds every line foreign.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -59,11 +60,11 @@ namespace DormeLia.Tests
         }
 
         /// <summary>From the program's start: opens Importazione from TP_EROGAZIONI, runs job in it, closes it.</summary>
-        static void InImportazione(Action<Importazione> job)
+        static void InImportazione(Action<Importazione> job, string user = "ossigas", string password = "Ossigas#2024")
         {
             Ui.Run(() =>
             {
-                ASKFORM main = Ui.Start("ossigas", "Ossigas#2024");
+                ASKFORM main = Ui.Start(user, password);
                 Ui.Get<XtraTabControl>(main, "MainTab").SelectedTabPage = Ui.Get<XtraTabPage>(main, "TP_EROGAZIONI");
                 Ui.WhenShown<Importazione>(imp =>
                 {
@@ -253,6 +254,31 @@ namespace DormeLia.Tests
             // 000090: this provider's, last year; SN26500-7001: the other provider's; SN26500-0106 of another lot;
             // a quote in the DDT; 000102 is used this year, but a line with a cylinder is checked by its cylinder.
             AssertOutcomes(new[] { "", "", "", "", "" }, outcomes);
+        }
+
+        [Fact]
+        public void A_user_who_is_no_provider_owns_no_line_of_the_file()
+        {
+            // The district officer has no provider, so each line's provider code is foreign to him and nothing is sent.
+            string csv = CsvFile(Line(Day(0), Rossi, "IMP-0841"));
+            List<string> outcomes = null;
+            bool enabled = true;
+            ASKFORM.m_provider = null; // as the program starts; another test's provider stays in the static field
+            try
+            {
+                InImportazione(imp =>
+                {
+                    Check(imp, csv);
+                    outcomes = Column(imp, "esito");
+                    enabled = Ui.Get<Control>(imp, "BT_IMPORTA").Enabled;
+                }, "distretto.milazzo", "Distretto#2024");
+            }
+            finally
+            {
+                File.Delete(csv);
+            }
+            AssertOutcomes(new[] { "Codice Provider non conforme:" + provider }, outcomes);
+            Assert.False(enabled);
         }
     }
 }

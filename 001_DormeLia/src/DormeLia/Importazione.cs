@@ -80,7 +80,7 @@ namespace DormeLia
                             }
                             else
                             {
-                                if (campi[0].Equals(ASKFORM.m_provider.Codice))
+                                if (ASKFORM.m_provider != null && campi[0].Equals(ASKFORM.m_provider.Codice))
                                 {
                                     
                                     this.TB_PROCESSCF.Text = string.Format("Riga:{0} CF:{1}",n,campi[2]);
